@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using UnityEngine;
+using MisaVio.socket.net;
+using System;
+using MisaVio.Tools;
+using MisaVio.Event;
+
+namespace MisaVio.socket.data
+{
+	[System.Serializable]
+	class Model_cmd_eyesightlist_suc: AModel_cmd,IModel_cmd
+	{
+
+		public   IModel_cmd GetData(DataStream reader)
+		{
+			// Rows are read until the stream ends. A cut-off last row throws, keeps the earlier
+			// rows, dispatches -13004 and logs.
+			try
+			{
+				while (!reader.IsEnd)
+				{
+					itemList.Add( new Model_cmd_eyesightlist_sucItem(reader));
+				}
+			}
+			catch (Exception e)
+			{
+				E_NetEvent.sNotifier.DispatchCmd("CLIENT_EVENT_MESSAGE", -13004);
+				Tools.Logger.Log(e.ToString());
+			}
+
+			return this;
+		}
+        [SerializeField]
+		public List<Model_cmd_eyesightlist_sucItem> itemList = new List<Model_cmd_eyesightlist_sucItem>();
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using MisaVio.socket.net;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace MisaVio.socket.data
+{
+	[System.Serializable]
+	class Model_cmd_integrallist_over : AModel_cmd, IModel_cmd
+	{
+		public uint totalnum;
+
+		/// <summary>
+		/// Reads only totalnum. itemList is left as constructed, because GetData never adds to it.
+		/// </summary>
+		public  IModel_cmd GetData(DataStream reader)
+		{
+			totalnum = reader.ReadInt32();
+			return this;
+		}
+        [SerializeField]
+		public List<Model_cmd_integrallist_suc_Item> itemList = new List<Model_cmd_integrallist_suc_Item>();
+	}
+}

@@ -1,0 +1,24 @@
+using MisaVio.Event;
+using MisaVio.socket.net;
+using MisaVio.Tools;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace MisaVio.socket.data
+{
+  //类型训练总记录
+  [Serializable]
+  public class Model_cmd_usertrainrecordtype_over : AModel_cmd, IModel_cmd
+  {
+    [SerializeField]
+    public List<Model_cmd_usertrainrecordtype_sucItem> itemList = new List<Model_cmd_usertrainrecordtype_sucItem>();
+    public uint totalnum;//每次发送条数
+    public IModel_cmd GetData(DataStream reader)
+    {
+        // Only the count is read. itemList is left empty by this method.
+        totalnum = reader.ReadInt32();
+      return this;
+    }
+  }
+}

@@ -1,0 +1,35 @@
+using MisaVio.socket.net;
+
+namespace MisaVio.socket.req
+{
+    /// <summary>
+    /// Asks for one page of ronghe records with the standard paging fields.
+    /// </summary>
+    public class REQ_cmd_ronghelist_req : Request
+    {
+	/*uint userid;	userid
+    	uint curpage; 当前页
+    	uint pagecon;	每页条数	*/
+        public uint userid { get; private set; }
+        public uint curpage { get; private set; }
+        public uint pagecon { get; private set; }
+        public override short GetProtocol()
+        {
+            return 11161;
+        }
+        public REQ_cmd_ronghelist_req(uint userid, uint curpage, uint pagecon) : base() {
+            this.userid = userid;
+            this.curpage = curpage;
+            this.pagecon = pagecon;
+        }
+        public override void Serialize(DataStream writer)
+        {
+            // The order is user, page, then page size.
+            base.Serialize(writer);
+            writer.WriteInt32(userid);
+            writer.WriteInt32(curpage);
+            writer.WriteInt32(pagecon);
+        }
+    }
+
+}

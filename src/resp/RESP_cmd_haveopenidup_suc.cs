@@ -1,0 +1,22 @@
+using MisaVio.socket.data;
+using MisaVio.socket.net;
+namespace MisaVio.socket.resp
+{
+	public class RESP_cmd_haveopenidup_suc : Resp
+	{
+		/// <summary>
+		/// Must match the 21271 registration in RegisterAll.
+		/// </summary>
+		public override int GetProtocol()
+		{
+			return 21271;
+		}
+
+		public override void Deserialize(DataStream reader)
+		{
+			// Base part is read first, then the model reads the rest.
+			base.Deserialize(reader);
+			this.model = new Model_cmd_haveopenidup_suc().GetData(reader);
+		}
+	}
+}
