@@ -162,7 +162,7 @@ namespace MisaVio.socket.data
         public uint totalnum;      //总页码
 
         [UnityEngine.SerializeField]
-        public System.Collections.Generic.List<Model_cmd_usertrainrecord_sucItem> itemList = new System.Collections.Generic.List<Model_cmd_usertrainrecord_sucItem>();
+        public System.Collections.Generic.List<Model_cmd_usetrainrecord_sucItem> itemList = new System.Collections.Generic.List<Model_cmd_usetrainrecord_sucItem>();
 
         public IModel_cmd GetData(DataStream reader)
         {

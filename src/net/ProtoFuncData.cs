@@ -170,7 +170,7 @@ namespace MisaVio.socket.net
             else if(mModel is Model_cmd_usetrainrecord_over){
                 Model_cmd_usetrainrecord_over model = mModel as Model_cmd_usetrainrecord_over;
                 for(int i=0,len=mList.Count;i<len;i++){
-                   model.itemList.Add(mList[i] as Model_cmd_usertrainrecord_sucItem); 
+                   model.itemList.Add(mList[i] as Model_cmd_usetrainrecord_sucItem); 
                 }
             }
             

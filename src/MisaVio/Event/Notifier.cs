@@ -102,6 +102,10 @@ namespace MisaVio.Event
                 ei.Execute(data, this, type);
             }
         }
+        public void DispatchCmd<T>(string type, T data)
+        {
+            this.DispatchCmd(type, (object)data);
+        }
         /// <summary>
         /// 派发相应事件类型的消息，并 移除 此事件类型下的 所有回调
         /// </summary>

@@ -59,6 +59,7 @@ namespace MisaVio.Tools
         private ManualResetEvent m_ManualResetEvent;
         private ConcurrentQueue<LogData> m_ConcurrentQueue;
         private bool m_ThreadRunning;
+        private Thread m_Thread;
 
         #endregion
 
@@ -67,20 +68,32 @@ namespace MisaVio.Tools
         /// </summary>
         private const string LOG_FILE_NAME = "Amblyopia_dll_log.log";
 
+        /// <summary>
+        /// Open and Close take a lock: the socket thread and the game's thread both log, and two
+        /// loggers opened at once would leave a writer thread that nothing stops.
+        /// </summary>
+        private static readonly object sLock = new object();
+
         public static void Open()
         {
-            if (sLogFileModule == null)
+            lock (sLock)
             {
-                sLogFileModule = new LoggerTool();
+                if (sLogFileModule == null)
+                {
+                    sLogFileModule = new LoggerTool();
+                }
             }
         }
 
         public static void Close()
         {
-            if (sLogFileModule != null)
+            lock (sLock)
             {
-                sLogFileModule.Dispose();
-                sLogFileModule = null;
+                if (sLogFileModule != null)
+                {
+                    sLogFileModule.Dispose();
+                    sLogFileModule = null;
+                }
             }
         }
 
@@ -143,10 +156,10 @@ namespace MisaVio.Tools
             m_ManualResetEvent = new ManualResetEvent(false);
             m_ConcurrentQueue = new ConcurrentQueue<LogData>();
             m_ThreadRunning = true;
-            // The writer thread runs while m_ThreadRunning is true; Stop clears it and wakes the
-            // thread so it can exit.
-            Thread t = new Thread(new ThreadStart(FileLogThread));
-            t.Start();
+            // The writer thread runs while m_ThreadRunning is true; Stop clears it, wakes the
+            // thread and waits for it to write what is queued and exit before closing the file.
+            m_Thread = new Thread(new ThreadStart(FileLogThread));
+            m_Thread.Start();
         }
 
         private void Stop()
@@ -155,6 +168,8 @@ namespace MisaVio.Tools
             {
                 m_ThreadRunning = false;
                 m_ManualResetEvent.Set();
+                if (Thread.CurrentThread != m_Thread)
+                    m_Thread.Join();
                 m_StreamWriter.Close();
                 m_StreamWriter.Dispose();
                 m_StreamWriter = null;

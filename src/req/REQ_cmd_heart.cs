@@ -1,0 +1,17 @@
+using MisaVio.socket.net;
+
+namespace MisaVio.socket.req
+{
+    // 心跳：协议 0，子协议 1，没有消息体
+    public class REQ_cmd_heart : Request
+    {
+        public override short GetProtocol()
+        {
+            return 0;
+        }
+        public override short GetSubProtocol()
+        {
+            return 1;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_onlinegameprocess_suc1 : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 21362;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_onlinegameprocess_suc1().GetData(reader);
+        }
+    }
+}

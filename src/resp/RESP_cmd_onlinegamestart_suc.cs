@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_onlinegamestart_suc : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 21351;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_onlinegamestart_suc().GetData(reader);
+        }
+    }
+}

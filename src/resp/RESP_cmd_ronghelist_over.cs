@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_ronghelist_over : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 21162;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_ronghelist_over().GetData(reader);
+        }
+    }
+}

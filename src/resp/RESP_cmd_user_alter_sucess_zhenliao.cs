@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_user_alter_sucess_zhenliao : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 20051;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_user_alter_sucess_zhenliao().GetData(reader);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_userarg_suc : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 21001;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_userarg_suc().GetData(reader);
+        }
+    }
+}

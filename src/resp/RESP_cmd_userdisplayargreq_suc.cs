@@ -1,0 +1,18 @@
+using MisaVio.socket.net;
+using MisaVio.socket.data;
+
+namespace MisaVio.socket.resp
+{
+    public class RESP_cmd_userdisplayargreq_suc : Resp
+    {
+        public override int GetProtocol()
+        {
+            return 21301;
+        }
+        public override void Deserialize(DataStream reader)
+        {
+            base.Deserialize(reader);
+            model = new Model_cmd_userdisplayargreq_suc().GetData(reader);
+        }
+    }
+}
