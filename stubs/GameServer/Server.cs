@@ -81,8 +81,9 @@ namespace GameServer
                     new Thread(() => Serve(client)) { IsBackground = true }.Start();
                 }
             }
-            catch (SocketException)
+            catch (Exception e) when (e is SocketException || e is InvalidOperationException)
             {
+                // Stop() ends the loop.
             }
         }
 
