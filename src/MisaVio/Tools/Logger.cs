@@ -157,7 +157,7 @@ namespace MisaVio.Tools
             m_ConcurrentQueue = new ConcurrentQueue<LogData>();
             m_ThreadRunning = true;
             // The writer thread runs while m_ThreadRunning is true; Stop clears it, wakes the
-            // thread and waits for it to write what is queued and exit before closing the file.
+            // thread and waits for it to exit before closing the file.
             m_Thread = new Thread(new ThreadStart(FileLogThread));
             m_Thread.Start();
         }
