@@ -41,6 +41,12 @@ namespace MisaVio.socket.net
         {
             Closed();
             TcpClient client = new TcpClient();
+            Action<Exception> fail = e =>
+            {
+                Tools.Logger.Log("connect " + serverIp + ":" + serverPort + " failed: " + e.Message);
+                client.Close();
+                callbackFail();
+            };
             try
             {
                 client.BeginConnect(serverIp, serverPort, ar =>
@@ -51,9 +57,7 @@ namespace MisaVio.socket.net
                     }
                     catch (Exception e)
                     {
-                        Tools.Logger.Log("connect " + serverIp + ":" + serverPort + " failed: " + e.Message);
-                        client.Close();
-                        callbackFail();
+                        fail(e);
                         return;
                     }
                     lock (mSendLock)
@@ -69,9 +73,7 @@ namespace MisaVio.socket.net
             }
             catch (Exception e)
             {
-                Tools.Logger.Log("connect " + serverIp + ":" + serverPort + " failed: " + e.Message);
-                client.Close();
-                callbackFail();
+                fail(e);
             }
         }
 
