@@ -77,9 +77,9 @@ namespace MisaVio
             foreach(var item in mCacheDict)
             {
                 List<Request> reqs = item.Value;
-                // Walks from the newest entry to the oldest, so resends go out in reverse of the
-                // original send order.
-                for (int i = reqs.Count-1; i >=0; i--)
+                // Walks from the oldest entry to the newest, so resends go out in the original send
+                // order.
+                for (int i = 0; i < reqs.Count; i++)
                 {
                     reqs[i].Send();
                 }

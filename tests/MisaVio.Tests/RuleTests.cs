@@ -89,11 +89,15 @@ namespace MisaVio.Tests
                 h.Await(21061);
                 h.Api.SendUsetraindetailUpdate(8, "t", "g", 60, 30, 2, 3, "0.9", 5, 80, 1);
                 h.Server("<- 11061 8,");
+                h.Api.SendUsetraindetailUpdate(10, "t", "g", 60, 30, 2, 3, "0.9", 5, 80, 1);
+                h.Server("<- 11061 10,");
 
                 h.Api.SendWeixinloginReq(WeChat[0], WeChat[1], WeChat[2], WeChat[3], WeChat[4], WeChat[5], WeChat[6]);
                 h.Await(20007);
                 h.Server("<- 11211");
+                // Resent in the order first sent, the order the 21061 confirmations remove them in.
                 Assert.Equal("<- 11061 8, \"t\", \"g\", 60, 30, 2, 3, \"0.9\", 5, 80, 1", h.Server("<- "));
+                Assert.StartsWith("<- 11061 10,", h.Server("<- "));
                 h.Api.SendUseintegralUpdate(9, 10, "0.9");
                 Assert.StartsWith("<- 11071 9,", h.Server("<- "));
 
