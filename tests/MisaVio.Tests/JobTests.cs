@@ -249,9 +249,21 @@ namespace MisaVio.Tests
         [Fact]
         public void Logger_WritesIntoTheLogFile()
         {
+            string path = Path.Combine(Directory.GetCurrentDirectory(), "Logs", "Amblyopia_dll_log.log");
+            // Close writes what was logged just before it.
+            for (int round = 0; round < 20; round++)
+            {
+                string last = "last before close " + Guid.NewGuid();
+                for (int i = 0; i < 100; i++)
+                    Logger.Log("line " + i);
+                Logger.Log(last);
+                LoggerTool.Close();
+                using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    Assert.Contains(last, reader.ReadToEnd());
+            }
+
             string marker = "marker " + Guid.NewGuid();
             Logger.Log(marker);
-            string path = Path.Combine(Directory.GetCurrentDirectory(), "Logs", "Amblyopia_dll_log.log");
             for (int i = 0; i < 50; i++)
             {
                 using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))

@@ -156,8 +156,8 @@ namespace MisaVio.Tools
             m_ManualResetEvent = new ManualResetEvent(false);
             m_ConcurrentQueue = new ConcurrentQueue<LogData>();
             m_ThreadRunning = true;
-            // The writer thread runs while m_ThreadRunning is true; Stop clears it, wakes the
-            // thread and waits for it to exit before closing the file.
+            // The writer thread runs while m_ThreadRunning is true or messages are queued; Stop
+            // clears it, wakes the thread and waits for it to exit before closing the file.
             m_Thread = new Thread(new ThreadStart(FileLogThread));
             m_Thread.Start();
         }
@@ -200,9 +200,11 @@ namespace MisaVio.Tools
 
         private void FileLogThread()
         {
-            while (m_ThreadRunning)
+            while (m_ThreadRunning || m_ConcurrentQueue.Count > 0)
             {
                 m_ManualResetEvent.WaitOne();
+                // Reset before draining, so a message queued during the drain keeps its signal.
+                m_ManualResetEvent.Reset();
                 if (m_StreamWriter == null)
                 {
                     break;
@@ -267,9 +269,6 @@ namespace MisaVio.Tools
                 }
 
                 m_StreamWriter?.Flush();
-                // Reset after flushing; a message queued between the drain and this reset waits
-                // until the next Set.
-                m_ManualResetEvent?.Reset();
                 Thread.Sleep(1);
             }
         }
