@@ -70,7 +70,7 @@ namespace MisaVio
         /// </summary>
         private void UpdateTime(object sender, System.Timers.ElapsedEventArgs e)
         {
-            mCurHeartTimes++;
+            Interlocked.Increment(ref mCurHeartTimes);
             Logger.Log(string.Format("UpdateTime mCurHeartTimes:{0}", mCurHeartTimes));
             // Closes once the missed-tick count reaches the limit; the count is reset only by a
             // server heartbeat or reconnect reply.
@@ -94,7 +94,8 @@ namespace MisaVio
         }
 
         /// <summary>
-        /// Only stops the heartbeat timer; the socket stays open.
+        /// Stops the heartbeat timer and the handlers the constructor registered; the socket stays
+        /// open.
         /// </summary>
         public void Dispose()
         {
@@ -102,6 +103,10 @@ namespace MisaVio
             {
                 timer.Stop();
             }
+            E_NetEvent.sNotifier.Remove("BACK_MESSAGE_FROM_SERVER", OnServerSendToClient);
+            E_NetEvent.sNotifier.Remove("SEND_MESSAGE_FROM_CLIENT_SUCC", OnClientSendToServerSucc);
+            E_NetEvent.sNotifier.Remove("SEND_MESSAGE_FROM_CLIENT_FAIL", OnClientSendToServerFail);
+            E_NetEvent.sNotifier.Remove("CLIENT_EVENT_MESSAGE", OnClientSendToServerFail);
         }
 
         /// <summary>
