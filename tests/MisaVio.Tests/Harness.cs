@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 using MisaVio;
-using MisaVio.Event;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -91,8 +90,6 @@ namespace MisaVio.Tests
             Api.DisConnect();
             Api.Dispose();
             StandIn.Stop();
-            foreach (string type in new[] { E_NetEvent.BACK_MESSAGE_FROM_SERVER, E_NetEvent.SEND_MESSAGE_FROM_CLIENT_SUCC, E_NetEvent.SEND_MESSAGE_FROM_CLIENT_FAIL, E_NetEvent.CLIENT_EVENT_MESSAGE })
-                E_NetEvent.sNotifier.RemoveAll(type);
         }
     }
 }
