@@ -5,7 +5,7 @@ namespace MisaVio.socket.net
     //逻辑回复基类
     public abstract class Resp
     {
-        public MisaVio.socket.data .IModel_cmd model;
+        public MisaVio.socket.data.IModel_cmd model;
         /// <summary>
         /// Subclasses must override this. The default logs and returns 0.
         /// </summary>

@@ -22,7 +22,7 @@ namespace MisaVio.socket.req
         {
             // The header goes first; the id then the city follow in the order the server reads.
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteString32(szCity);
         }
     }

@@ -98,7 +98,7 @@ namespace MisaVio.socket.req
         public override void Serialize(DataStream writer)
         {
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteInt32(faceid);
             writer.WriteString32(szName);
             writer.WriteString32(szSex);

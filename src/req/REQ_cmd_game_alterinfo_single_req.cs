@@ -62,7 +62,7 @@ namespace MisaVio.socket.req
             // The header is written before any field.
             base.Serialize(writer);
             // Two integers lead, then seven length-prefixed strings.
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteInt32(faceid);
             writer.WriteString32(szName);
             writer.WriteString32(szSex);

@@ -81,7 +81,7 @@ string ucva_lefteye,uint nystagmus) : base() {
         public override void Serialize(DataStream writer)
         {
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteInt32(doctorid);
             writer.WriteString32(redress_sight_lefteye);
             writer.WriteString32(redress_sight_righteye);

@@ -26,7 +26,7 @@ namespace MisaVio.socket.req
         {
             // After the header come the id, then the old password, then the new one.
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteString32(yuanpwd);
             writer.WriteString32(newpwd);
         }

@@ -21,7 +21,7 @@ namespace MisaVio.socket.req
         {
             // A single id follows the header.
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
         }
     }
 }

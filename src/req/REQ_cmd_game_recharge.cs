@@ -32,7 +32,7 @@ namespace MisaVio.socket.req
         {
             // After the header: the id, the card number, then the card password.
             base.Serialize(writer);
-            writer.WriteInt32(userid); ;
+            writer.WriteInt32(userid);
             writer.WriteString32(rhgid);
             writer.WriteString32(szPassword);
         }
