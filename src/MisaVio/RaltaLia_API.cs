@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using MisaVio.Event;
+using MisaVio.socket;
 using MisaVio.socket.data;
 using MisaVio.socket.net;
 using MisaVio.socket.req;
@@ -23,11 +24,11 @@ namespace MisaVio
         {
             // The API listens to network events from here on; every instance registers its own
             // handlers.
-            E_NetEvent.sNotifier.Regist("BACK_MESSAGE_FROM_SERVER", OnServerSendToClient);
-            E_NetEvent.sNotifier.Regist("SEND_MESSAGE_FROM_CLIENT_SUCC", OnClientSendToServerSucc);
-            E_NetEvent.sNotifier.Regist("SEND_MESSAGE_FROM_CLIENT_FAIL", OnClientSendToServerFail);
+            E_NetEvent.sNotifier.Regist(E_NetEvent.BACK_MESSAGE_FROM_SERVER, OnServerSendToClient);
+            E_NetEvent.sNotifier.Regist(E_NetEvent.SEND_MESSAGE_FROM_CLIENT_SUCC, OnClientSendToServerSucc);
+            E_NetEvent.sNotifier.Regist(E_NetEvent.SEND_MESSAGE_FROM_CLIENT_FAIL, OnClientSendToServerFail);
             // Client event messages are reported through the same path as send failures.
-            E_NetEvent.sNotifier.Regist("CLIENT_EVENT_MESSAGE", OnClientSendToServerFail);
+            E_NetEvent.sNotifier.Regist(E_NetEvent.CLIENT_EVENT_MESSAGE, OnClientSendToServerFail);
 
             // Heartbeat watchdog: ticks every DEL_TIME ms and counts ticks without a server
             // heartbeat.
@@ -103,10 +104,10 @@ namespace MisaVio
             {
                 timer.Stop();
             }
-            E_NetEvent.sNotifier.Remove("BACK_MESSAGE_FROM_SERVER", OnServerSendToClient);
-            E_NetEvent.sNotifier.Remove("SEND_MESSAGE_FROM_CLIENT_SUCC", OnClientSendToServerSucc);
-            E_NetEvent.sNotifier.Remove("SEND_MESSAGE_FROM_CLIENT_FAIL", OnClientSendToServerFail);
-            E_NetEvent.sNotifier.Remove("CLIENT_EVENT_MESSAGE", OnClientSendToServerFail);
+            E_NetEvent.sNotifier.Remove(E_NetEvent.BACK_MESSAGE_FROM_SERVER, OnServerSendToClient);
+            E_NetEvent.sNotifier.Remove(E_NetEvent.SEND_MESSAGE_FROM_CLIENT_SUCC, OnClientSendToServerSucc);
+            E_NetEvent.sNotifier.Remove(E_NetEvent.SEND_MESSAGE_FROM_CLIENT_FAIL, OnClientSendToServerFail);
+            E_NetEvent.sNotifier.Remove(E_NetEvent.CLIENT_EVENT_MESSAGE, OnClientSendToServerFail);
         }
 
         /// <summary>
@@ -122,28 +123,27 @@ namespace MisaVio
             // A param that is not a Resp makes resp null and the next line throws.
             Resp resp = ea.param as Resp;
             int protocol = resp.GetProtocol();
-            int subProtocl = resp.GetSubProtocol();
+            int subProtocol = resp.GetSubProtocol();
             // Heartbeat from the server: clears the missed count and answers with a heartbeat of
             // our own.
-            if (protocol == 0x0000 && subProtocl == 0x0001)
+            if (protocol == NetProtocols.cmd_heart && subProtocol == 0x0001)
             {
                 mCurHeartTimes = 0;
                 Heart();
             }
-            else if(protocol== 0x4E27)
+            else if(protocol== NetProtocols.cmd_logon_scuess3)
             {
                 mCurHeartTimes = 0;
                 timer.Start();
                 CacheSocketManager.Instance.AllSendToServer();
             }
-            else if(protocol== 0x535D)
+            else if(protocol== NetProtocols.cmd_starttrain_suc)
             {
-                socket.data.Model_cmd_starttrain_suc tempdata = (resp.model as socket.data.Model_cmd_starttrain_suc);
-                CacheSocketManager.SetTrainIndex(tempdata.TrainIndex);
+                CacheSocketManager.SetTrainIndex((resp.model as Model_cmd_starttrain_suc).TrainIndex);
             }
-            else if (protocol == 0x5245)
+            else if (protocol == NetProtocols.cmd_usetraindetail_upsuc)
             {
-                CacheSocketManager.Instance.RemoveCache(0x5245);
+                CacheSocketManager.Instance.RemoveCache(NetProtocols.cmd_usetraindetail_upsuc);
             }
             Logger.Log("<==protocol:" + protocol);
             string json = UnityEngine.JsonUtility.ToJson(resp.model);
@@ -170,11 +170,11 @@ namespace MisaVio
             string json = "";
             if (ea.param is int)
             {
-                json = JsonUtility.ToJson(new ModelCallback((int)ea.param, 0, -9999, ea.param as string));
+                json = JsonUtility.ToJson(new ModelCallback((int)ea.param, 0, NetProtocols.cmd_tg_common_error, ea.param as string));
             }
             else if (ea.param is string)
             {
-                json = JsonUtility.ToJson(new ModelCallback(-13001, 0, -9999, ea.param as string));
+                json = JsonUtility.ToJson(new ModelCallback(NetCode.FAIL, 0, NetProtocols.cmd_tg_common_error, ea.param as string));
             }
             mReceiveCallback.Invoke(json);
         }
@@ -188,7 +188,7 @@ namespace MisaVio
             {
                 mCurHeartTimes = 0;
             }
-            new socket.req.REQ_cmd_heart().Send();
+            new REQ_cmd_heart().Send();
             return 0;
         }
         /// <summary>
@@ -322,9 +322,9 @@ namespace MisaVio
         public int SendUsetraindetailUpdate(uint userid, string typyname, string gamename, uint traintime, uint playtime, uint spatialFrequency, uint flickerFrequency, string accuracy, uint gameid,uint score,uint dir)
         {
             REQ_cmd_usetraindetail_update req = new REQ_cmd_usetraindetail_update(userid, typyname, gamename, traintime, playtime, spatialFrequency, flickerFrequency, accuracy, gameid,score,dir);
-            // The record is cached before sending, so it stays pending until a 0x5245 reply
+            // The record is cached before sending, so it stays pending until a 21061 reply
             // removes it or a reconnect resends it.
-            CacheSocketManager.Instance.AddCache(0x5245, req);
+            CacheSocketManager.Instance.AddCache(NetProtocols.cmd_usetraindetail_upsuc, req);
             req.Send();
             return 0;
         }

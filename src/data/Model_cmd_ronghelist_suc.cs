@@ -31,7 +31,7 @@ namespace MisaVio.socket.data
       {
         // On a failed item read, the error notice -13004 is raised and logged. Items read before
         // the failure stay in itemList, and the same object is still returned.
-        E_NetEvent.sNotifier.DispatchCmd("CLIENT_EVENT_MESSAGE", -13004);
+        E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, NetCode.CLIENT_READ_BYTES_ERROR);
         MisaVio.Tools.Logger.Log(e.ToString());
       }
       return this;

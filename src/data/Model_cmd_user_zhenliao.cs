@@ -123,7 +123,7 @@ namespace MisaVio.socket.data
             {
                 // A truncated or malformed item stops parsing, reports -13004 on the client log
                 // event, and keeps the items read so far.
-                E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, -13004);
+                E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, NetCode.CLIENT_READ_BYTES_ERROR);
                 MisaVio.Tools.Logger.Log(ex.ToString());
             }
             return this;
@@ -189,7 +189,7 @@ namespace MisaVio.socket.data
             }
             catch (Exception ex)
             {
-                E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, -13004);
+                E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, NetCode.CLIENT_READ_BYTES_ERROR);
                 MisaVio.Tools.Logger.Log(ex.ToString());
             }
             return this;

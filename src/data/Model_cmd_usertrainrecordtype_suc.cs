@@ -29,7 +29,7 @@ namespace MisaVio.socket.data
       }
       catch (Exception e)
       {
-        E_NetEvent.sNotifier.DispatchCmd("CLIENT_EVENT_MESSAGE", -13004);
+        E_NetEvent.sNotifier.DispatchCmd(E_NetEvent.CLIENT_EVENT_MESSAGE, NetCode.CLIENT_READ_BYTES_ERROR);
         MisaVio.Tools.Logger.Log(e.ToString());
       }
       return this;

@@ -31,7 +31,7 @@ namespace MisaVio.socket.net
 		/// </summary>
 		public virtual void DispatcherEvent()
 		{
-            E_NetEvent.sNotifier.DispatchCmd<Resp>("BACK_MESSAGE_FROM_SERVER", this);
+            E_NetEvent.sNotifier.DispatchCmd<Resp>(E_NetEvent.BACK_MESSAGE_FROM_SERVER, this);
 		}
     }
 }
