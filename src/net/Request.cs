@@ -1,3 +1,5 @@
+using MisaVio.socket.config;
+
 namespace MisaVio.socket.net
 {
     //逻辑协议基类
@@ -19,11 +21,11 @@ namespace MisaVio.socket.net
 
         public virtual void Serialize(DataStream writer)
         {
-            // Header: three signed 16-bit values, protocol, sub-protocol, then 5, always in this
-            // order.
+            // Header: three signed 16-bit values, protocol, sub-protocol, then the version, always
+            // in this order.
             writer.WriteSInt16(GetProtocol());
             writer.WriteSInt16(GetSubProtocol());
-            writer.WriteSInt16(5);
+            writer.WriteSInt16(Config.VERSION_ID);
         }
 
         public virtual void Deserialize(DataStream reader) { }
