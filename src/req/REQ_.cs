@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public string szCity { get; private set; }
         public override short GetProtocol()
         {
-            return 10041;
+            return NetProtocols.cmd_game_alterinfo_single_req;
         }
         public REQ_(uint userid,string szCity) : base()
         {

@@ -13,7 +13,7 @@ namespace MisaVio.socket.req
         public uint state { get; private set; }
         public override short GetProtocol()
         {
-            return 11371;
+            return NetProtocols.cmd_onlinegameend_up;
         }
         public REQ_cmd_onlinegameend_up(uint userid,uint gameid,uint id,uint endtime,uint state) :base() {
             this.userid = userid;

@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public string gameinfo { get; private set; }
         public override short GetProtocol()
         {
-            return 11361;
+            return NetProtocols.cmd_onlinegameprocess_up;
         }
         public REQ_cmd_onlinegameprocess_up(uint userid, uint gameid, uint id, string gameinfo) : base() {
 

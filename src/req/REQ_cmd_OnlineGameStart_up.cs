@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public string gameinfo { get; private set; }
         public override short GetProtocol()
         {
-            return 11351;
+            return NetProtocols.cmd_onlinegamestart_up;
         }
         public REQ_cmd_onlinegamestart_up(uint userid, uint gameid, string gameinfo) : base() {
 

@@ -19,7 +19,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11151;
+            return NetProtocols.cmd_eyesightlist_req;
         }
         public REQ_cmd_eyesightlist_req(uint userid, uint curpage, uint pagecon) : base() {
             this.userid = userid;

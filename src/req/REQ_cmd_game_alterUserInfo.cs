@@ -34,7 +34,7 @@ namespace MisaVio.socket.req
         public uint	nystagmus { get; private set; }
         public override short GetProtocol()
         {
-            return 10021;
+            return NetProtocols.cmd_game_alterUserInfo;
         }
 
 

@@ -30,7 +30,7 @@ namespace MisaVio.socket.req
         public string szAddress { get; private set; }
         public override short GetProtocol()
         {
-            return 10041;
+            return NetProtocols.cmd_game_alterinfo_single_req;
         }
 
 

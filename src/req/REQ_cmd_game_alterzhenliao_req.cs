@@ -47,7 +47,7 @@ uint	nystagmus;
         public uint nystagmus { get; private set; }
         public override short GetProtocol()
         {
-            return 10051;
+            return NetProtocols.cmd_game_alterzhenliao_req;
         }
 
 

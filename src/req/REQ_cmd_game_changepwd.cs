@@ -13,7 +13,7 @@ namespace MisaVio.socket.req
 
         public override short GetProtocol()
         {
-            return 10061;
+            return NetProtocols.cmd_game_changepwd;
         }
 
 

@@ -10,7 +10,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 10031;
+            return NetProtocols.cmd_game_doctorlist;
         }
 
 

@@ -21,7 +21,7 @@ namespace MisaVio.socket.req
         public string versionstr { get; private set; }
         public override short GetProtocol()
         {
-            return 10001;
+            return NetProtocols.cmd_game_logon;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace MisaVio.socket.req
         public string szPassword { get; private set; }
         public override short GetProtocol()
         {
-            return 10011;
+            return NetProtocols.cmd_game_recharge;
         }
 
 

@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public uint gameid { get; private set; }
         public override short GetProtocol()
         {
-            return 11401;
+            return NetProtocols.cmd_gameinfo_req;
         }
         public REQ_cmd_gameinfo_req(uint userid,uint gameid) : base() {
             this.userid = userid;

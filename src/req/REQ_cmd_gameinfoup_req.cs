@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public string gameinfo { get; private set; }
         public override short GetProtocol()
         {
-            return 11391;
+            return NetProtocols.cmd_gameinfoup_req;
         }
         public REQ_cmd_gameinfoup_req(uint userid,uint gameid,string gameinfo) : base() {
             this.userid = userid;

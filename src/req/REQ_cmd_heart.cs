@@ -7,7 +7,7 @@ namespace MisaVio.socket.req
     {
         public override short GetProtocol()
         {
-            return 0;
+            return NetProtocols.cmd_heart;
         }
         public override short GetSubProtocol()
         {

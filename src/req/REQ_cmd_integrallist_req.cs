@@ -18,7 +18,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11191;
+            return NetProtocols.cmd_integrallist_req;
         }
         public REQ_cmd_integrallist_req(uint userid, uint curpage, uint pagecon) : base() {
             this.userid = userid;

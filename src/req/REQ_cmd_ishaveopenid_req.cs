@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11261;
+            return NetProtocols.cmd_ishaveopenid_req;
         }
         public REQ_cmd_ishaveopenid_req(uint userid) : base() {
             this.userid = userid;

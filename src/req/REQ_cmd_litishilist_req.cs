@@ -18,7 +18,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11171;
+            return NetProtocols.cmd_litishilist_req;
         }
         public REQ_cmd_litishilist_req(uint userid, uint curpage, uint pagecon) : base() {
             this.userid = userid;

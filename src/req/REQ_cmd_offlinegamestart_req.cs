@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public string gameinfo { get; private set; }
         public override short GetProtocol()
         {
-            return 11381;
+            return NetProtocols.cmd_offlinegamestart_req;
         }
         public REQ_cmd_offlinegamestart_req(uint userid, uint gameid, string gameinfo) : base() {
 

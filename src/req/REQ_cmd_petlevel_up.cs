@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public uint petlevel { get; private set; }
         public override short GetProtocol()
         {
-            return 11201;
+            return NetProtocols.cmd_petlevel_up;
         }
         public REQ_cmd_petlevel_up(uint userid, uint petlevel) : base()
         {

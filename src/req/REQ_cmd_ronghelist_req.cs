@@ -15,7 +15,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11161;
+            return NetProtocols.cmd_ronghelist_req;
         }
         public REQ_cmd_ronghelist_req(uint userid, uint curpage, uint pagecon) : base() {
             this.userid = userid;

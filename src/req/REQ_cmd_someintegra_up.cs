@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11281;
+            return NetProtocols.cmd_someintegra_up;
         }
         public REQ_cmd_someintegra_up(uint userid) : base() {
             this.userid = userid;

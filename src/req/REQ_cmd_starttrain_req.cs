@@ -20,7 +20,7 @@ namespace MisaVio.socket.req
         public uint dir { get; private set; }
         public override short GetProtocol()
         {
-            return 11341;
+            return NetProtocols.cmd_starttrain_req;
         }
         public REQ_cmd_starttrain_req(uint userid, string typyname, string gamename, uint traintime, uint spatialFrequency, uint flickerFrequency, string accuracy, uint gameid, uint score, uint dir) : base() {
 

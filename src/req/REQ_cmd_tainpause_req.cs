@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public uint pausetime { get; private set; }
         public override short GetProtocol()
         {
-            return 11411;
+            return NetProtocols.cmd_tainpause_req;
         }
         public REQ_cmd_tainpause_req(uint userid,uint pausetime) : base() {
             this.userid = userid;

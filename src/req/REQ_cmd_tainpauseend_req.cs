@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public uint pauseendtime { get; private set; }
         public override short GetProtocol()
         {
-            return 11421;
+            return NetProtocols.cmd_tainpauseend_req;
         }
         public REQ_cmd_tainpauseend_req(uint userid,uint pauseendtime) : base() {
             this.userid = userid;

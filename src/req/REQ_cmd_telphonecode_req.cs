@@ -17,7 +17,7 @@ namespace MisaVio.socket.req
         public string telphone { get; private set; }
         public override short GetProtocol()
         {
-            return 11311;
+            return NetProtocols.cmd_telphonecode_req;
         }
         public REQ_cmd_telphonecode_req(uint userid, string telphone) : base() {
             this.userid = userid;

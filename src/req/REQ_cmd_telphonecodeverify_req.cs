@@ -17,7 +17,7 @@ namespace MisaVio.socket.req
         public uint codeid { get; private set; }
         public override short GetProtocol()
         {
-            return 11321;
+            return NetProtocols.cmd_telphonecodeverify_req;
         }
         public REQ_cmd_telphonecodeverify_req(uint userid,string code,uint codeid) : base() {
             this.userid = userid;

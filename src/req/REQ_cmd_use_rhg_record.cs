@@ -10,7 +10,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 10091;
+            return NetProtocols.cmd_use_rhg_record;
         }
         public REQ_cmd_use_rhg_record(uint userid, uint curpage, uint pagecon) : base()
         {

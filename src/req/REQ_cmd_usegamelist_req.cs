@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public uint typeid { get; private set; }
         public override short GetProtocol()
         {
-            return 11101;
+            return NetProtocols.cmd_usegamelist_req;
         }
         public REQ_cmd_usegamelist_req(uint userid, uint typeid) : base()
         {

@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public uint gameid { get; private set; }
         public override short GetProtocol()
         {
-            return 11251;
+            return NetProtocols.cmd_usegamerank_req;
         }
         public REQ_cmd_usegamerank_req(uint userid, uint gameid) : base()
         {

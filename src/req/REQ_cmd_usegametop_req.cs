@@ -10,7 +10,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11111;
+            return NetProtocols.cmd_usegametop_req;
         }
         public REQ_cmd_usegametop_req(uint gameid, uint curpage, uint pagecon) : base()
         {

@@ -10,7 +10,7 @@ namespace MisaVio.socket.req
         public string aveaccuracy { get; private set; }
         public override short GetProtocol()
         {
-            return 11071;
+            return NetProtocols.cmd_useintegral_update;
         }
         public REQ_cmd_useintegral_update(uint userid, uint integral, string aveaccuracy) : base()
         {

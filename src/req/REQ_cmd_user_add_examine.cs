@@ -16,7 +16,7 @@ namespace MisaVio.socket.req
         public string righteyedegree { get; private set; }
         public override short GetProtocol()
         {
-            return 11021;
+            return NetProtocols.cmd_user_add_examine;
         }
         public REQ_cmd_user_add_examine(uint userid, int simult, int divide, int fucou, int stere, string horizontal, string vertical, string lefteyedegree, string righteyedegree) : base()
         {

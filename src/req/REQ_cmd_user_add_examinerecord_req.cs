@@ -16,7 +16,7 @@ namespace MisaVio.socket.req
         public string righteyedegree { get; private set; }
         public override short GetProtocol()
         {
-            return 11181;
+            return NetProtocols.cmd_user_add_examinerecord_req;
         }
         public REQ_cmd_user_add_examinerecord_req(uint userid, int simult, int divide, uint fucou, uint stere, string horizontal, string vertical, string lefteyedegree, string righteyedegree) : base()
         {

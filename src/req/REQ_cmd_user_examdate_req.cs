@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public uint id { get; private set; }
         public override short GetProtocol()
         {
-            return 11041;
+            return NetProtocols.cmd_user_examdate_req;
         }
         public REQ_cmd_user_examdate_req(uint userid, uint id) : base()
         {

@@ -13,7 +13,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11031;
+            return NetProtocols.cmd_user_examlist_req;
         }
         public REQ_cmd_user_examlist_req(uint userid, uint starttime, uint endtime, string username, uint curpage, uint pagecon) : base()
         {

@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 10071;
+            return NetProtocols.cmd_user_zhenliao_req;
         }
         public REQ_cmd_user_zhenliao_req(uint userid) : base()
         {

@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11001;
+            return NetProtocols.cmd_userarg_req;
         }
         public REQ_cmd_userarg_req(uint userid) : base()
         {

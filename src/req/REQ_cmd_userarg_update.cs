@@ -14,7 +14,7 @@ namespace MisaVio.socket.req
         public uint is_childgame { get; private set; }
         public override short GetProtocol()
         {
-            return 11051;
+            return NetProtocols.cmd_userarg_update;
         }
         public REQ_cmd_userarg_update(uint userid, uint lspatialFrequency, uint lflickerFrequency, uint rspatialFrequency, uint rflickerFrequency, uint is_selfstart, uint is_childgame) : base()
         {

@@ -21,7 +21,7 @@ namespace MisaVio.socket.req
         public uint tflickerfrequency { get; private set; }
         public override short GetProtocol()
         {
-            return 11052;
+            return NetProtocols.cmd_userarg_update1;
         }
         public REQ_cmd_userarg_update1(uint userid, uint lspatialFrequency, uint lflickerFrequency, uint rspatialFrequency, uint rflickerFrequency, uint is_selfstart, uint is_childgame, uint inhibitionarg, uint dividearg, uint convergearg, uint stereopsis, uint isstimulback, uint isflash, uint tflickerfrequency) : base()
         {

@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11301;
+            return NetProtocols.cmd_userdisplayarg_req;
         }
         public REQ_cmd_userdisplayarg_req(uint userid) : base()
         {

@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public string argstr { get; private set; }
         public override short GetProtocol()
         {
-            return 11291;
+            return NetProtocols.cmd_userdisplayarg_up;
         }
         public REQ_cmd_userdisplayarg_up(uint userid, string argstr) : base()
         {

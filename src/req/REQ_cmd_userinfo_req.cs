@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 10081;
+            return NetProtocols.cmd_userinfo_req;
         }
         public REQ_cmd_userinfo_req(uint userid) : base()
         {

@@ -14,7 +14,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11231;
+            return NetProtocols.cmd_userinfo_weixinbingding_req;
         }
         public REQ_cmd_userinfo_weixinbingding_req(string wopenid, string unionid, string wnickname, string wheadimgurl, string wprovince, string wcity, uint userid) : base()
         {

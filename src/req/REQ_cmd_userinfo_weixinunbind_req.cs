@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11241;
+            return NetProtocols.cmd_userinfo_weixinunbind_req;
         }
         public REQ_cmd_userinfo_weixinunbind_req(uint userid) : base()
         {

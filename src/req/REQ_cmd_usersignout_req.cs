@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public string cardID { get; private set; }
         public override short GetProtocol()
         {
-            return 11431;
+            return NetProtocols.cmd_usersignout_req;
         }
         public REQ_cmd_usersignout_req(uint userid, string cardID) : base()
         {

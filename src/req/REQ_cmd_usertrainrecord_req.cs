@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11121;
+            return NetProtocols.cmd_usertrainrecord_req;
         }
         public REQ_cmd_usertrainrecord_req(uint userid, uint starttime, uint endtime, uint curpage, uint pagecon) : base()
         {

@@ -11,7 +11,7 @@ namespace MisaVio.socket.req
         public uint dir { get; private set; }
         public override short GetProtocol()
         {
-            return 11141;
+            return NetProtocols.cmd_usertrainrecordgame_req;
         }
         public REQ_cmd_usertrainrecordgame_req(uint userid, uint creattime, uint typeid, uint dir) : base()
         {

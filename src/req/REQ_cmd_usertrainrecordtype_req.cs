@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public uint id { get; private set; }
         public override short GetProtocol()
         {
-            return 11131;
+            return NetProtocols.cmd_usertrainrecordtype_req;
         }
         public REQ_cmd_usertrainrecordtype_req(uint userid, uint id) : base()
         {

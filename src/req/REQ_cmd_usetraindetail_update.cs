@@ -18,7 +18,7 @@ namespace MisaVio.socket.req
         public uint dir { get; private set; }
         public override short GetProtocol()
         {
-            return 11061;
+            return NetProtocols.cmd_usetraindetail_update;
         }
         public REQ_cmd_usetraindetail_update(uint userid, string typyname, string gamename, uint traintime, uint playtime, uint spatialFrequency, uint flickerFrequency, string accuracy, uint gameid, uint score, uint dir) : base()
         {

@@ -8,7 +8,7 @@ namespace MisaVio.socket.req
         public uint userid { get; private set; }
         public override short GetProtocol()
         {
-            return 11091;
+            return NetProtocols.cmd_usetrainlist_req;
         }
         public REQ_cmd_usetrainlist_req(uint userid) : base()
         {

@@ -12,7 +12,7 @@ namespace MisaVio.socket.req
         public uint pagecon { get; private set; }
         public override short GetProtocol()
         {
-            return 11011;
+            return NetProtocols.cmd_usetrainrecord_req;
         }
         public REQ_cmd_usetrainrecord_req(uint userid, uint starttime, uint endtime, uint curpage, uint pagecon) : base()
         {

@@ -9,7 +9,7 @@ namespace MisaVio.socket.req
         public string weixinid { get; private set; }
         public override short GetProtocol()
         {
-            return 11081;
+            return NetProtocols.cmd_useweixin_update;
         }
         public REQ_cmd_useweixin_update(uint userid, string weixinid) : base()
         {

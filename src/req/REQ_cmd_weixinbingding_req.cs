@@ -16,7 +16,7 @@ namespace MisaVio.socket.req
         public string deviceInf { get; private set; }
         public override short GetProtocol()
         {
-            return 11221;
+            return NetProtocols.cmd_weixinbingding_req;
         }
         public REQ_cmd_weixinbingding_req(string wopenid, string unionid, string wnickname, string wheadimgurl, string wprovince, string wcity, string account, string szPassword, string deviceInf) : base()
         {

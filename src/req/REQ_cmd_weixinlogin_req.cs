@@ -14,7 +14,7 @@ namespace MisaVio.socket.req
         public string deviceInf { get; private set; }
         public override short GetProtocol()
         {
-            return 11211;
+            return NetProtocols.cmd_weixinlogin_req;
         }
         public REQ_cmd_weixinlogin_req(string wopenid, string unionid, string wnickname, string wheadimgurl, string wprovince, string wcity, string deviceInf) : base()
         {

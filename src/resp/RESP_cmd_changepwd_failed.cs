@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20062;
+            return NetProtocols.cmd_changepwd_failed;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20061;
+            return NetProtocols.cmd_changepwd_sucess;
         }
         public override void Deserialize(DataStream reader)
         {

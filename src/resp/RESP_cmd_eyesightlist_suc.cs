@@ -9,7 +9,7 @@ namespace MisaVio.socket.resp
 		/// </summary>
 		public override int GetProtocol()
 		{
-			return 21151;
+			return NetProtocols.cmd_eyesightlist_suc;
 		}
 
 		public override void Deserialize(DataStream reader)

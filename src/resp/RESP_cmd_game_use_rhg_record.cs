@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20091;
+            return NetProtocols.cmd_game_use_rhg_record;
         }
         public override void Deserialize(DataStream reader)
         {

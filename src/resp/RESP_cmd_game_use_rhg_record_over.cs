@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20092;
+            return NetProtocols.cmd_game_use_rhg_record_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 0;
+            return NetProtocols.cmd_heart;
         }
         public override int GetSubProtocol()
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21192;
+            return NetProtocols.cmd_integrallist_over;
         }
         public override void Deserialize(DataStream reader)
         {

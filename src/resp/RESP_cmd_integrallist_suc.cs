@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21191;
+            return NetProtocols.cmd_integrallist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

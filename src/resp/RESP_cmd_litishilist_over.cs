@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21172;
+            return NetProtocols.cmd_litishilist_over;
         }
         public override void Deserialize(DataStream reader)
         {

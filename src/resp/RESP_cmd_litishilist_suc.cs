@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21171;
+            return NetProtocols.cmd_litishilist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

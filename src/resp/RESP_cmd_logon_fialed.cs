@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20003;
+            return NetProtocols.cmd_logon_fialed;
         }
         public override void Deserialize(DataStream reader)
         {

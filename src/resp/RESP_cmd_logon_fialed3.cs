@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20008;
+            return NetProtocols.cmd_logon_fialed3;
         }
         public override void Deserialize(DataStream reader)
         {

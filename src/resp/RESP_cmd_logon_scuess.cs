@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20002;
+            return NetProtocols.cmd_logon_scuess;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20007;
+            return NetProtocols.cmd_logon_scuess3;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20001;
+            return NetProtocols.cmd_logoned_squeeze;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20006;
+            return NetProtocols.cmd_msg_sent;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21381;
+            return NetProtocols.cmd_offlinegamestart_suc;
         }
         public override void Deserialize(DataStream reader)
         {

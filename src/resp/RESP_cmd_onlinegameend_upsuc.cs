@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21371;
+            return NetProtocols.cmd_onlinegameend_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

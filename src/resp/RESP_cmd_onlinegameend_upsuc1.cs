@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21372;
+            return NetProtocols.cmd_onlinegameend_upsuc1;
         }
         public override void Deserialize(DataStream reader)
         {

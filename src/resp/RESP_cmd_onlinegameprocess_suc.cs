@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21361;
+            return NetProtocols.cmd_onlinegameprocess_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21362;
+            return NetProtocols.cmd_onlinegameprocess_suc1;
         }
         public override void Deserialize(DataStream reader)
         {

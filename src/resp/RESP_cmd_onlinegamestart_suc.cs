@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21351;
+            return NetProtocols.cmd_onlinegamestart_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21201;
+            return NetProtocols.cmd_petlevel_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

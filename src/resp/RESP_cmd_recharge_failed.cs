@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20012;
+            return NetProtocols.cmd_recharge_failed;
         }
         public override void Deserialize(DataStream reader)
         {

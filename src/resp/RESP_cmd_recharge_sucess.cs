@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20011;
+            return NetProtocols.cmd_recharge_sucess;
         }
         public override void Deserialize(DataStream reader)
         {

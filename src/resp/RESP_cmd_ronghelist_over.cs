@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21162;
+            return NetProtocols.cmd_ronghelist_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21161;
+            return NetProtocols.cmd_ronghelist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20024;
+            return NetProtocols.cmd_someintegrallist_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20023;
+            return NetProtocols.cmd_someintegrallist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21281;
+            return NetProtocols.cmd_someintegraup_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21341;
+            return NetProtocols.cmd_starttrain_suc;
         }
         public override void Deserialize(DataStream reader)
         {

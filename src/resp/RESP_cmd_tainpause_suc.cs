@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21411;
+            return NetProtocols.cmd_tainpause_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21421;
+            return NetProtocols.cmd_tainpauseend_suc;
         }
         public override void Deserialize(DataStream reader)
         {

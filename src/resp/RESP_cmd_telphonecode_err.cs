@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21312;
+            return NetProtocols.cmd_telphonecode_err;
         }
         public override void Deserialize(DataStream reader)
         {

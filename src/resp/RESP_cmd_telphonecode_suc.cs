@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21311;
+            return NetProtocols.cmd_telphonecode_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21322;
+            return NetProtocols.cmd_telphonecodeverify_err;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21321;
+            return NetProtocols.cmd_telphonecodeverify_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21102;
+            return NetProtocols.cmd_usegamelist_over;
         }
         public override void Deserialize(DataStream reader)
         {

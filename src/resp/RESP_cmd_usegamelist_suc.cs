@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21101;
+            return NetProtocols.cmd_usegamelist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

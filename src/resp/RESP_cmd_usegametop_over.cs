@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21112;
+            return NetProtocols.cmd_usegametop_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -9,7 +9,7 @@ namespace MisaVio.socket.resp
 		/// </summary>
 		public override int GetProtocol()
 		{
-			return 21111;
+			return NetProtocols.cmd_usegametop_suc;
 		}
 
 		public override void Deserialize(DataStream reader)

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21071;
+            return NetProtocols.cmd_useintegral_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21021;
+            return NetProtocols.cmd_user_add_examine_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20042;
+            return NetProtocols.cmd_user_alter_failed_single;
         }
         public override void Deserialize(DataStream reader)
         {

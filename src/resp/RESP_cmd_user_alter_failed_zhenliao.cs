@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20052;
+            return NetProtocols.cmd_user_alter_failed_zhenliao;
         }
         public override void Deserialize(DataStream reader)
         {

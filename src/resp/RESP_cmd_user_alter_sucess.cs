@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20021;
+            return NetProtocols.cmd_user_alter_sucess;
         }
         public override void Deserialize(DataStream reader)
         {

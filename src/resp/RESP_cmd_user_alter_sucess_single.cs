@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20041;
+            return NetProtocols.cmd_user_alter_sucess_single;
         }
         public override void Deserialize(DataStream reader)
         {

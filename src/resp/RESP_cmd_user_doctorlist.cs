@@ -12,7 +12,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20031;
+            return NetProtocols.cmd_user_doctorlist;
         }
         public override void Deserialize(DataStream reader)
         {

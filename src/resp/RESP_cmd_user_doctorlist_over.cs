@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20032;
+            return NetProtocols.cmd_user_doctorlist_over;
         }
         public override void Deserialize(DataStream reader)
         {

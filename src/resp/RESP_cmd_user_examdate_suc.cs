@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21041;
+            return NetProtocols.cmd_user_examdate_suc;
         }
         public override void Deserialize(DataStream reader)
         {

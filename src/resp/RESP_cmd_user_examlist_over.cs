@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21032;
+            return NetProtocols.cmd_user_examlist_over;
         }
         public override void Deserialize(DataStream reader)
         {

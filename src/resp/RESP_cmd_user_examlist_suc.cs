@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21031;
+            return NetProtocols.cmd_user_examlist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

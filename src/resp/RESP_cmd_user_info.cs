@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20081;
+            return NetProtocols.cmd_user_info;
         }
         public override void Deserialize(DataStream reader)
         {

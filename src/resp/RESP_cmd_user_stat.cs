@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20004;
+            return NetProtocols.cmd_user_stat;
         }
         public override void Deserialize(DataStream reader)
         {

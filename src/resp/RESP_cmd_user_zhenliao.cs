@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20071;
+            return NetProtocols.cmd_user_zhenliao;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21001;
+            return NetProtocols.cmd_userarg_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21051;
+            return NetProtocols.cmd_userarg_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 20005;
+            return NetProtocols.cmd_userdata_finish;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21301;
+            return NetProtocols.cmd_userdisplayargreq_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21291;
+            return NetProtocols.cmd_userdisplayargup_suc;
         }
         public override void Deserialize(DataStream reader)
         {

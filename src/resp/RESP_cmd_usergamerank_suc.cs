@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21251;
+            return NetProtocols.cmd_usergamerank_suc;
         }
         public override void Deserialize(DataStream reader)
         {

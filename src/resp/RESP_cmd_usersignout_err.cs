@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21432;
+            return NetProtocols.cmd_usersignout_err;
         }
         public override void Deserialize(DataStream reader)
         {

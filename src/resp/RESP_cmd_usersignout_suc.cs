@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21431;
+            return NetProtocols.cmd_usersignout_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21122;
+            return NetProtocols.cmd_usertrainrecord_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21121;
+            return NetProtocols.cmd_usertrainrecord_suc;
         }
         public override void Deserialize(DataStream reader)
         {

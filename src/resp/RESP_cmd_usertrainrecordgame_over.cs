@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21142;
+            return NetProtocols.cmd_usertrainrecordgame_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21141;
+            return NetProtocols.cmd_usertrainrecordgame_suc;
         }
         public override void Deserialize(DataStream reader)
         {

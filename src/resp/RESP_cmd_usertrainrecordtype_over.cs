@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21132;
+            return NetProtocols.cmd_usertrainrecordtype_over;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -7,7 +7,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21131;
+            return NetProtocols.cmd_usertrainrecordtype_suc;
         }
         public override void Deserialize(DataStream reader)
         {

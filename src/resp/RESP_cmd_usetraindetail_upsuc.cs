@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21061;
+            return NetProtocols.cmd_usetraindetail_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21092;
+            return NetProtocols.cmd_usetrainlist_over;
         }
         public override void Deserialize(DataStream reader)
         {

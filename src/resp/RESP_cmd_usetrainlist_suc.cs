@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21091;
+            return NetProtocols.cmd_usetrainlist_suc;
         }
         public override void Deserialize(DataStream reader)
         {

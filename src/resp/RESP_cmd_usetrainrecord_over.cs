@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21012;
+            return NetProtocols.cmd_usetrainrecord_over;
         }
         public override void Deserialize(DataStream reader)
         {

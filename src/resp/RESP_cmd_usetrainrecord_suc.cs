@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21011;
+            return NetProtocols.cmd_usetrainrecord_suc;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21081;
+            return NetProtocols.cmd_useweixin_upsuc;
         }
         public override void Deserialize(DataStream reader)
         {

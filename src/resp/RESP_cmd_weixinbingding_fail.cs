@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21232;
+            return NetProtocols.cmd_weixinbingding_fail;
         }
         public override void Deserialize(DataStream reader)
         {

@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21231;
+            return NetProtocols.cmd_weixinbingding_suc;
         }
         public override void Deserialize(DataStream reader)
         {

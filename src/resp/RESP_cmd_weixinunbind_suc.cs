@@ -10,7 +10,7 @@ namespace MisaVio.socket.resp
     {
         public override int GetProtocol()
         {
-            return 21241;
+            return NetProtocols.cmd_weixinunbind_suc;
         }
         public override void Deserialize(DataStream reader)
         {
