@@ -43,24 +43,24 @@ namespace MisaVio
         /// Requests for one protocol are kept in send order; duplicates are kept as separate
         /// entries.
         /// </summary>
-        public void AddCache(short proctol,Request req)
+        public void AddCache(short protocol,Request req)
         {
-            if (!mCacheDict.ContainsKey(proctol))
+            if (!mCacheDict.ContainsKey(protocol))
             {
-                mCacheDict.Add(proctol, new List<Request>());
+                mCacheDict.Add(protocol, new List<Request>());
             }
-            mCacheDict[proctol].Add(req);
+            mCacheDict[protocol].Add(req);
         }
 
         /// <summary>
         /// Drops only the oldest pending request of this protocol, one per server confirmation; an
         /// unknown id or empty list is ignored.
         /// </summary>
-        public void RemoveCache(short protol)
+        public void RemoveCache(short protocol)
         {
-            if(mCacheDict.ContainsKey(protol))
+            if(mCacheDict.ContainsKey(protocol))
             {
-                List<Request> reqs = mCacheDict[protol];
+                List<Request> reqs = mCacheDict[protocol];
                 if(reqs.Count>0)
                 {
                     reqs.RemoveAt(0);

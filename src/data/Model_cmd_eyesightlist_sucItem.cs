@@ -14,7 +14,7 @@ namespace MisaVio.socket.data
 		/// Row layout, in order: uint userid, string leftdegree, string rightdegree, uint
 		/// creattime.
 		/// </summary>
-		public Model_cmd_eyesightlist_sucItem(socket.net.DataStream reader)
+		public Model_cmd_eyesightlist_sucItem(DataStream reader)
 		{
 			userid = reader.ReadInt32();
 			leftdegree= reader.ReadString32();

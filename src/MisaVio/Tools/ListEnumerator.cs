@@ -7,9 +7,9 @@ namespace MisaVio.Tools
 	/// Walks an XList by index. The element count is read when the list is attached, so items added
 	/// later are not visited until Reset.
 	/// </summary>
-	public class ListEnumerator<T2> : IEnumerator<T2>, IDisposable, IEnumerator
+	public class ListEnumerator<T> : IEnumerator<T>, IDisposable, IEnumerator
 	{
-		private XList<T2> mParent;
+		private XList<T> mParent;
 		private int mTotal;
 		private int mCurIdx = -1;
 
@@ -20,14 +20,14 @@ namespace MisaVio.Tools
 			this.mCurIdx = -1;
 		}
 
-		public void SetList(XList<T2> L)
+		public void SetList(XList<T> L)
 		{
 			this.mParent = L;
 			this.mTotal = L.Count;
 			this.mCurIdx = -1;
 		}
 
-		public T2 Current
+		public T Current
 		{
 			get
 			{
