@@ -8,7 +8,7 @@ using Xunit;
 namespace MisaVio.Tests
 {
     /// <summary>
-    /// The rules and error paths that the jobs rest on.
+    /// The rules and error paths that the API rests on.
     /// </summary>
     public class RuleTests
     {

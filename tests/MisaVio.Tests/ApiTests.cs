@@ -11,10 +11,10 @@ using Xunit;
 namespace MisaVio.Tests
 {
     /// <summary>
-    /// One test a job, through RaltaLia_API as a game calls it, against the stand-in server's
-    /// default table: the request fields the server got and the JSON the callback got.
+    /// One test per area of the API, through RaltaLia_API as a game calls it, against the stand-in
+    /// server's default table: the request fields the server got and the JSON the callback got.
     /// </summary>
-    public class JobTests
+    public class ApiTests
     {
         static uint U(JsonElement e, string name)
         {
