@@ -5,6 +5,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Text.Json;
 using MisaVio;
+using MisaVio.socket;
 using MisaVio.Tools;
 
 class Program
@@ -35,14 +36,14 @@ class Program
         else
         {
             api.Login(args[2], args[3], "example-device", "1#1.00");
-            string login = Await(20002);
-            Await(20005);
+            string login = Await(NetProtocols.cmd_logon_scuess);
+            Await(NetProtocols.cmd_userdata_finish);
             if (login != null)
             {
                 uint userid = JsonDocument.Parse(login).RootElement.GetProperty("userid").GetUInt32();
                 api.SendUserInfo(userid);
                 api.SendGameDoctorList(userid);
-                if (Await(20081) != null && Await(20032) != null)
+                if (Await(NetProtocols.cmd_user_info) != null && Await(NetProtocols.cmd_user_doctorlist_over) != null)
                     exit = 0;
             }
         }
