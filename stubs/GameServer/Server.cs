@@ -7,6 +7,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using MisaVio.socket;
+using MisaVio.socket.config;
 using MisaVio.socket.net;
 
 namespace GameServer
@@ -97,7 +99,7 @@ namespace GameServer
                 heartbeat = new Timer(_ =>
                 {
                     mPrint("-> heartbeat");
-                    Send(writer, Message(0, 1));
+                    Send(writer, Message(NetProtocols.cmd_heart, 1));
                 }, null, period, period);
             }
             try
@@ -125,7 +127,7 @@ namespace GameServer
             short code = request.ReadSInt16();
             request.ReadSInt16();
             request.ReadSInt16();
-            if (code == 0)
+            if (code == NetProtocols.cmd_heart)
             {
                 mPrint("<- heartbeat");
                 return;
@@ -203,7 +205,7 @@ namespace GameServer
             DataStream message = new DataStream();
             message.WriteSInt16(protocol);
             message.WriteSInt16(subProtocol);
-            message.WriteSInt16(5);
+            message.WriteSInt16(Config.VERSION_ID);
             return message;
         }
 
